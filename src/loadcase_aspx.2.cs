@@ -239,6 +239,7 @@ namespace ASP {
             this.__BuildControl__control175(@__BuildControlTree.SelectedRowStyle);
             this.__BuildControl__control176(@__BuildControlTree.HeaderStyle);
             this.__BuildControl__control177(@__BuildControlTree.AlternatingRowStyle);
+            @__BuildControlTree.SelectedIndexChanged += new System.EventHandler(this.gvEmailHistory_SelectedIndexChanged);
 
             return @__BuildControlTree;
         }
@@ -361,6 +362,7 @@ namespace ASP {
             @__BuildControlTree.ID = "linkButtonOtherCases";
             @__BuildControlTree.Font.Bold = true;
             @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
+            @__BuildControlTree.Click += new System.EventHandler(this.linkButtonOtherCases_Click);
             System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("[hide]"));
 
@@ -514,6 +516,7 @@ namespace ASP {
             this.__BuildControl__control191(@__BuildControlTree.SelectedRowStyle);
             this.__BuildControl__control192(@__BuildControlTree.HeaderStyle);
             this.__BuildControl__control193(@__BuildControlTree.AlternatingRowStyle);
+            @__BuildControlTree.SelectedIndexChanged += new System.EventHandler(this.gvOtherCases_SelectedIndexChanged);
 
             return @__BuildControlTree;
         }
@@ -634,6 +637,7 @@ namespace ASP {
             @__BuildControlTree.ID = "linkButtonAsset";
             @__BuildControlTree.Font.Bold = true;
             @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
+            @__BuildControlTree.Click += new System.EventHandler(this.linkButtonAsset_Click);
             System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("[hide]"));
 
@@ -729,6 +733,137 @@ namespace ASP {
             this.__BuildControl__control199(@__BuildControlTree.Cells);
 
             return @__BuildControlTree;
+        }
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control197(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control198();
+            __ctrl.Add(@__ctrl1);
+        }
+        
+        /// <summary>
+        /// Builds TableAsset, the server table of the related cases section, 810 wide like the
+        /// other two section tables.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTable __BuildControlTableAsset() {
+            System.Web.UI.HtmlControls.HtmlTable @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTable();
+            this.TableAsset = @__BuildControlTree;
+            @__BuildControlTree.ID = "TableAsset";
+            @__BuildControlTree.Width = "810";
+
+            this.__BuildControl__control197(@__BuildControlTree.Rows);
+
+            return @__BuildControlTree;
+        }
+        
+        /// <summary>
+        /// Outer cell of the related cases section: heading, toggle, rule line, table.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control196() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__BuildControlTree.ColSpan = 2;
+            @__BuildControlTree.Attributes["style"] = "width: 780px";
+            @__BuildControlTree.VAlign = "top";
+            @__BuildControlTree.Width = "290";
+            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <b><span class=\"styleSubHeading\">&nbsp;<br />\r\n                                            Asset&nbsp; <b>\r\n                                            "));
+
+            global::System.Web.UI.WebControls.LinkButton @__ctrl1;
+            @__ctrl1 = this.__BuildControllinkButtonAsset();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </b></span></b>\r\n                                            <hr style=\"width: 808px\" />\r\n                                            "));
+
+            global::System.Web.UI.HtmlControls.HtmlTable @__ctrl2;
+            @__ctrl2 = this.__BuildControlTableAsset();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+
+            return @__BuildControlTree;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control195(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control196();
+            __ctrl.Add(@__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control194() {
+            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control195(@__BuildControlTree.Cells);
+
+            return @__BuildControlTree;
+        }
+        
+        /// <summary>
+        /// Adds the three section rows in display order: e-mail history, other cases, related cases.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control161(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control162();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control178();
+            __ctrl.Add(@__ctrl2);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control194();
+            __ctrl.Add(@__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTable __BuildControl__control160() {
+            System.Web.UI.HtmlControls.HtmlTable @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTable();
+            this.__BuildControl__control161(@__BuildControlTree.Rows);
+
+            return @__BuildControlTree;
+        }
+        
+        /// <summary>
+        /// Builds the page's form. Every postback control of the page sits inside it: the caller
+        /// table first, then the table of the case sections.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlForm();
+            @__BuildControlTree.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+
+            global::System.Web.UI.HtmlControls.HtmlTable @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control12();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+
+            global::System.Web.UI.HtmlControls.HtmlTable @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control160();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+
+            return @__BuildControlTree;
+        }
+        
+        /// <summary>
+        /// Builds the whole page: the html and body markup around the form.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(loadcase_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<html>\r\n<head>\r\n    <title>Load Case</title>\r\n</head>\r\n<body>\r\n    "));
+
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
+            @__ctrl1 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
         }
     }
 }

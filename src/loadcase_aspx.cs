@@ -15,6 +15,16 @@ namespace ASP {
     public partial class loadcase_aspx : _LoadCase {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control16() {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "right";
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            Caller"));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control17() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
@@ -536,6 +546,81 @@ namespace ASP {
             @__ctrl.ID = "txtCallerCompany";
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(18D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control56() {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
+            System.Web.UI.WebControls.TextBox __ctrl1;
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <font face=\"Verdana\" size=\"2\">\r\n                                                            "));
+            __ctrl1 = this.__BuildControltxtCallerCompany();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            </font>\r\n                                                        "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control53(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl1 = this.__BuildControl__control54();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl2 = this.__BuildControl__control55();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl3 = this.__BuildControl__control56();
+            __ctrl.Add(__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control52() {
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control53(@__ctrl.Cells);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control13(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl1 = this.__BuildControl__control14();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl2 = this.__BuildControl__control22();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl3 = this.__BuildControl__control27();
+            __ctrl.Add(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl4 = this.__BuildControl__control32();
+            __ctrl.Add(__ctrl4);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl5 = this.__BuildControl__control37();
+            __ctrl.Add(__ctrl5);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl6 = this.__BuildControl__control42();
+            __ctrl.Add(__ctrl6);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl7 = this.__BuildControl__control47();
+            __ctrl.Add(__ctrl7);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl8 = this.__BuildControl__control52();
+            __ctrl.Add(__ctrl8);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTable __BuildControl__control12() {
+            System.Web.UI.HtmlControls.HtmlTable __ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
+            this.__BuildControl__control13(@__ctrl.Rows);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControllinkButtonEmailHistory() {
+            System.Web.UI.WebControls.LinkButton __ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.linkButtonEmailHistory = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "linkButtonEmailHistory";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
+            @__ctrl.Click += new System.EventHandler(this.linkButtonEmailHistory_Click);
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("[hide]"));
             return @__ctrl;
         }
     }
