@@ -74,7 +74,10 @@ public partial class _LoadCase : System.Web.UI.Page
         ddlCallerEmail.Visible = existing;
         lblCallerEmailNew.Visible = !existing;
         txtCallerEmail.Visible = !existing;
-        ShowCaller(existing ? FindRow(LoadData().Tables["Caller"], "Email", ddlCallerEmail.SelectedValue) : null);
+        if (existing)
+            ddlCallerEmail_SelectedIndexChanged(sender, e);
+        else
+            ShowCaller(null);
     }
 
     protected void ddlCallerEmail_SelectedIndexChanged(object sender, EventArgs e)
