@@ -63,7 +63,7 @@ public partial class _LoadCase : System.Web.UI.Page
 
         DataView related = new DataView(Select(data.Tables["Case"], "Asset", caseRow["Asset"].ToString(), entryID),
             null, "Opened DESC", DataViewRowState.CurrentRows);
-        if (related.Count > 0)
+        if (related.Count > 0 && caseRow["Asset"].ToString().Length > 0)
             ShowCase(hlOpenCaseAsset, related[0].Row);
     }
 

@@ -52,6 +52,8 @@ public class LoadCaseTests(SiteFixture site) : IClassFixture<SiteFixture>
         Assert.DoesNotContain("id=\"txtCallerEmail\"", page);
         Assert.Equal(new[] { "Asset tag & photo", "RE: Printer jams", "Printer jams" }, Column(page, "gvEmailHistory", 3));
         Assert.Equal(new[] { "VPN drops after an hour" }, Column(page, "gvOtherCases", 2));
+        foreach (var file in new[] { "App_Data/Helpdesk.xml", "bin/LoadCase.dll", "obj/project.assets.json" })
+            Assert.Equal(HttpStatusCode.NotFound, site.Client.GetAsync(file).Result.StatusCode);
     }
 
     [Fact]
@@ -119,6 +121,7 @@ public class LoadCaseTests(SiteFixture site) : IClassFixture<SiteFixture>
         var related = site.Get(Href(page, "hlOpenCaseAsset")!);
         Assert.Equal("ben.cole@example.com", Picked(related, "ddlCallerEmail"));
         Assert.Equal("Printer jams on every page", Text(related, "hlOpenCaseAsset"));
+        Assert.Null(Href(site.Get("loadcase.aspx?EntryID=1005"), "hlOpenCaseAsset"));
     }
 
     [Fact]
