@@ -61,9 +61,10 @@ public partial class _LoadCase : System.Web.UI.Page
         BindGrid(gvOtherCases, lstOtherCasesFromCallerEntryID,
             Select(data.Tables["Case"], "CallerEmail", callerEmail, entryID), null, "Opened", "Subject", "Status");
 
-        DataView related = new DataView(Select(data.Tables["Case"], "Asset", caseRow["Asset"].ToString(), entryID),
+        string asset = caseRow["Asset"].ToString();
+        DataView related = new DataView(Select(data.Tables["Case"], "Asset", asset, entryID),
             null, "Opened DESC", DataViewRowState.CurrentRows);
-        if (related.Count > 0 && caseRow["Asset"].ToString().Length > 0)
+        if (related.Count > 0 && asset.Length > 0)
             ShowCase(hlOpenCaseAsset, related[0].Row);
     }
 
