@@ -20,22 +20,22 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListBox __BuildControllstEmailHistoryEntryID() {
-            System.Web.UI.WebControls.ListBox @__BuildControlTree = new System.Web.UI.WebControls.ListBox();
+            System.Web.UI.WebControls.ListBox @__ctrl = new System.Web.UI.WebControls.ListBox();
             // Applies the theme skin first so that the explicit property values set below override
             // the skin's values. Moving this call after the assignments would let the skin win
             // instead.
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             // Assigns the page field before the rest of the setup, so the field and the control
             // tree always refer to the same instance.
-            this.lstEmailHistoryEntryID = @__BuildControlTree;
-            @__BuildControlTree.ID = "lstEmailHistoryEntryID";
-            @__BuildControlTree.Height = new System.Web.UI.WebControls.Unit(19D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.lstEmailHistoryEntryID = @__ctrl;
+            @__ctrl.ID = "lstEmailHistoryEntryID";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(19D, System.Web.UI.WebControls.UnitType.Pixel);
             // The control is never rendered, so the 19 x 96 pixel size only matters if the control
             // is made visible later.
-            @__BuildControlTree.Visible = false;
-            @__BuildControlTree.Width = new System.Web.UI.WebControls.Unit(96D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Visible = false;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(96D, System.Web.UI.WebControls.UnitType.Pixel);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -44,18 +44,18 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.HyperLink __BuildControlhlEmailHistoryDisplay() {
-            System.Web.UI.WebControls.HyperLink @__BuildControlTree = new System.Web.UI.WebControls.HyperLink();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.hlEmailHistoryDisplay = @__BuildControlTree;
-            @__BuildControlTree.ID = "hlEmailHistoryDisplay";
-            @__BuildControlTree.Font.Bold = true;
-            @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.WebControls.HyperLink @__ctrl = new System.Web.UI.WebControls.HyperLink();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.hlEmailHistoryDisplay = @__ctrl;
+            @__ctrl.ID = "hlEmailHistoryDisplay";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             // A literal child of a HyperLink becomes its Text. Setting Text in code later replaces
             // this caption.
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Display"));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -64,16 +64,16 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.HyperLink __BuildControlhlEmailHistoryReply() {
-            System.Web.UI.WebControls.HyperLink @__BuildControlTree = new System.Web.UI.WebControls.HyperLink();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.hlEmailHistoryReply = @__BuildControlTree;
-            @__BuildControlTree.ID = "hlEmailHistoryReply";
-            @__BuildControlTree.Font.Bold = true;
-            @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.WebControls.HyperLink @__ctrl = new System.Web.UI.WebControls.HyperLink();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.hlEmailHistoryReply = @__ctrl;
+            @__ctrl.ID = "hlEmailHistoryReply";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Reply"));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -81,16 +81,16 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.HyperLink __BuildControlhlEmailHistoryForward() {
-            System.Web.UI.WebControls.HyperLink @__BuildControlTree = new System.Web.UI.WebControls.HyperLink();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.hlEmailHistoryForward = @__BuildControlTree;
-            @__BuildControlTree.ID = "hlEmailHistoryForward";
-            @__BuildControlTree.Font.Bold = true;
-            @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.WebControls.HyperLink @__ctrl = new System.Web.UI.WebControls.HyperLink();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.hlEmailHistoryForward = @__ctrl;
+            @__ctrl.ID = "hlEmailHistoryForward";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Forward"));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -100,9 +100,9 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control168() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.Align = "right";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "right";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             // The literal whitespace and tags are emitted verbatim around the server controls.
             // Editing them changes the rendered HTML directly.
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        <b>\r\n                                                        "));
@@ -127,7 +127,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        </b>\r\n                                                    "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -145,10 +145,10 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control166() {
-            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.__BuildControl__control167(@__BuildControlTree.Cells);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control167(@__ctrl.Cells);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
 
         /// <summary>
@@ -210,38 +210,38 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.GridView __BuildControlgvEmailHistory() {
-            System.Web.UI.WebControls.GridView @__BuildControlTree = new System.Web.UI.WebControls.GridView();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.gvEmailHistory = @__BuildControlTree;
-            @__BuildControlTree.ID = "gvEmailHistory";
+            System.Web.UI.WebControls.GridView @__ctrl = new System.Web.UI.WebControls.GridView();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.gvEmailHistory = @__ctrl;
+            @__ctrl.ID = "gvEmailHistory";
             // AutoGenerateSelectButton adds a Select link to each row. Clicking it posts back and
             // changes the selected row, which then shows SelectedRowStyle.
-            @__BuildControlTree.AutoGenerateSelectButton = true;
-            @__BuildControlTree.BackColor = System.Drawing.Color.White;
-            @__BuildControlTree.BorderColor = System.Drawing.Color.FromArgb(231, 231, 255);
-            @__BuildControlTree.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
-            @__BuildControlTree.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__BuildControlTree.CellPadding = 3;
-            @__BuildControlTree.GridLines = System.Web.UI.WebControls.GridLines.Horizontal;
-            @__BuildControlTree.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoGenerateSelectButton = true;
+            @__ctrl.BackColor = System.Drawing.Color.White;
+            @__ctrl.BorderColor = System.Drawing.Color.FromArgb(231, 231, 255);
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CellPadding = 3;
+            @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Horizontal;
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             // PageSize takes effect only when paging is on. This method leaves AllowPaging at its
             // default of false.
-            @__BuildControlTree.PageSize = 5;
+            @__ctrl.PageSize = 5;
             // At 798 pixels the grid fits inside the 810 pixel table with a small margin for cell
             // padding.
-            @__BuildControlTree.Width = new System.Web.UI.WebControls.Unit(798D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(798D, System.Web.UI.WebControls.UnitType.Pixel);
 
             // Each call fills a style object that the grid already owns, so the order of these
             // calls does not matter.
-            this.__BuildControl__control172(@__BuildControlTree.FooterStyle);
-            this.__BuildControl__control173(@__BuildControlTree.RowStyle);
-            this.__BuildControl__control174(@__BuildControlTree.PagerStyle);
-            this.__BuildControl__control175(@__BuildControlTree.SelectedRowStyle);
-            this.__BuildControl__control176(@__BuildControlTree.HeaderStyle);
-            this.__BuildControl__control177(@__BuildControlTree.AlternatingRowStyle);
-            @__BuildControlTree.SelectedIndexChanged += new System.EventHandler(this.gvEmailHistory_SelectedIndexChanged);
+            this.__BuildControl__control172(@__ctrl.FooterStyle);
+            this.__BuildControl__control173(@__ctrl.RowStyle);
+            this.__BuildControl__control174(@__ctrl.PagerStyle);
+            this.__BuildControl__control175(@__ctrl.SelectedRowStyle);
+            this.__BuildControl__control176(@__ctrl.HeaderStyle);
+            this.__BuildControl__control177(@__ctrl.AlternatingRowStyle);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.gvEmailHistory_SelectedIndexChanged);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -249,8 +249,8 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control171() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
 
             global::System.Web.UI.WebControls.GridView @__ctrl1;
@@ -258,7 +258,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -270,10 +270,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control169() {
-            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.__BuildControl__control170(@__BuildControlTree.Cells);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control170(@__ctrl.Cells);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -296,14 +296,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTable __BuildControlTableEmailHistory() {
-            System.Web.UI.HtmlControls.HtmlTable @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTable();
-            this.TableEmailHistory = @__BuildControlTree;
-            @__BuildControlTree.ID = "TableEmailHistory";
-            @__BuildControlTree.Width = "810";
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
+            this.TableEmailHistory = @__ctrl;
+            @__ctrl.ID = "TableEmailHistory";
+            @__ctrl.Width = "810";
 
-            this.__BuildControl__control165(@__BuildControlTree.Rows);
+            this.__BuildControl__control165(@__ctrl.Rows);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -312,12 +312,12 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control164() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.ColSpan = 2;
-            @__BuildControlTree.Attributes["style"] = "width: 780px";
-            @__BuildControlTree.VAlign = "top";
-            @__BuildControlTree.Width = "290";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.ColSpan = 2;
+            @__ctrl.Attributes["style"] = "width: 780px";
+            @__ctrl.VAlign = "top";
+            @__ctrl.Width = "290";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <b><span class=\"styleSubHeading\">&nbsp;<br />\r\n                                            Email History&nbsp; <b>\r\n                                            "));
 
             global::System.Web.UI.WebControls.LinkButton @__ctrl1;
@@ -332,7 +332,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </b>\r\n                                        "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -344,10 +344,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control162() {
-            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.__BuildControl__control163(@__BuildControlTree.Cells);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control163(@__ctrl.Cells);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
 
         /// <summary>
@@ -356,17 +356,17 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControllinkButtonOtherCases() {
-            System.Web.UI.WebControls.LinkButton @__BuildControlTree = new System.Web.UI.WebControls.LinkButton();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.linkButtonOtherCases = @__BuildControlTree;
-            @__BuildControlTree.ID = "linkButtonOtherCases";
-            @__BuildControlTree.Font.Bold = true;
-            @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
-            @__BuildControlTree.Click += new System.EventHandler(this.linkButtonOtherCases_Click);
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.WebControls.LinkButton @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.linkButtonOtherCases = @__ctrl;
+            @__ctrl.ID = "linkButtonOtherCases";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
+            @__ctrl.Click += new System.EventHandler(this.linkButtonOtherCases_Click);
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("[hide]"));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -375,15 +375,15 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListBox __BuildControllstOtherCasesFromCallerEntryID() {
-            System.Web.UI.WebControls.ListBox @__BuildControlTree = new System.Web.UI.WebControls.ListBox();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.lstOtherCasesFromCallerEntryID = @__BuildControlTree;
-            @__BuildControlTree.ID = "lstOtherCasesFromCallerEntryID";
-            @__BuildControlTree.Height = new System.Web.UI.WebControls.Unit(19D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__BuildControlTree.Visible = false;
-            @__BuildControlTree.Width = new System.Web.UI.WebControls.Unit(96D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.WebControls.ListBox @__ctrl = new System.Web.UI.WebControls.ListBox();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.lstOtherCasesFromCallerEntryID = @__ctrl;
+            @__ctrl.ID = "lstOtherCasesFromCallerEntryID";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(19D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Visible = false;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(96D, System.Web.UI.WebControls.UnitType.Pixel);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -392,16 +392,16 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.HyperLink __BuildControlhlOtherCases() {
-            System.Web.UI.WebControls.HyperLink @__BuildControlTree = new System.Web.UI.WebControls.HyperLink();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.hlOtherCases = @__BuildControlTree;
-            @__BuildControlTree.ID = "hlOtherCases";
-            @__BuildControlTree.Font.Bold = true;
-            @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.WebControls.HyperLink @__ctrl = new System.Web.UI.WebControls.HyperLink();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.hlOtherCases = @__ctrl;
+            @__ctrl.ID = "hlOtherCases";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("&nbsp;"));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -410,11 +410,11 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control184() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.Attributes["style"] = "width: 810px";
-            @__BuildControlTree.Width = "310";
-            @__BuildControlTree.Align = "right";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Attributes["style"] = "width: 810px";
+            @__ctrl.Width = "310";
+            @__ctrl.Align = "right";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        \r\n                                                        "));
 
             global::System.Web.UI.WebControls.ListBox @__ctrl1;
@@ -427,7 +427,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("&nbsp;&nbsp;\r\n                                                        \r\n                                                    "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -439,10 +439,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control182() {
-            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.__BuildControl__control183(@__BuildControlTree.Cells);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control183(@__ctrl.Cells);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
 
         /// <summary>
@@ -495,38 +495,38 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.GridView __BuildControlgvOtherCases() {
-            System.Web.UI.WebControls.GridView @__BuildControlTree = new System.Web.UI.WebControls.GridView();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.gvOtherCases = @__BuildControlTree;
-            @__BuildControlTree.ID = "gvOtherCases";
-            @__BuildControlTree.AutoGenerateSelectButton = true;
-            @__BuildControlTree.BackColor = System.Drawing.Color.White;
-            @__BuildControlTree.BorderColor = System.Drawing.Color.FromArgb(231, 231, 255);
-            @__BuildControlTree.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
-            @__BuildControlTree.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__BuildControlTree.CellPadding = 3;
-            @__BuildControlTree.GridLines = System.Web.UI.WebControls.GridLines.Horizontal;
-            @__BuildControlTree.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__BuildControlTree.PageSize = 5;
-            @__BuildControlTree.Width = new System.Web.UI.WebControls.Unit(798D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.WebControls.GridView @__ctrl = new System.Web.UI.WebControls.GridView();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.gvOtherCases = @__ctrl;
+            @__ctrl.ID = "gvOtherCases";
+            @__ctrl.AutoGenerateSelectButton = true;
+            @__ctrl.BackColor = System.Drawing.Color.White;
+            @__ctrl.BorderColor = System.Drawing.Color.FromArgb(231, 231, 255);
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CellPadding = 3;
+            @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Horizontal;
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.PageSize = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(798D, System.Web.UI.WebControls.UnitType.Pixel);
 
-            this.__BuildControl__control188(@__BuildControlTree.FooterStyle);
-            this.__BuildControl__control189(@__BuildControlTree.RowStyle);
-            this.__BuildControl__control190(@__BuildControlTree.PagerStyle);
-            this.__BuildControl__control191(@__BuildControlTree.SelectedRowStyle);
-            this.__BuildControl__control192(@__BuildControlTree.HeaderStyle);
-            this.__BuildControl__control193(@__BuildControlTree.AlternatingRowStyle);
-            @__BuildControlTree.SelectedIndexChanged += new System.EventHandler(this.gvOtherCases_SelectedIndexChanged);
+            this.__BuildControl__control188(@__ctrl.FooterStyle);
+            this.__BuildControl__control189(@__ctrl.RowStyle);
+            this.__BuildControl__control190(@__ctrl.PagerStyle);
+            this.__BuildControl__control191(@__ctrl.SelectedRowStyle);
+            this.__BuildControl__control192(@__ctrl.HeaderStyle);
+            this.__BuildControl__control193(@__ctrl.AlternatingRowStyle);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.gvOtherCases_SelectedIndexChanged);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control187() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.Attributes["style"] = "width: 810px";
-            @__BuildControlTree.Width = "310";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Attributes["style"] = "width: 810px";
+            @__ctrl.Width = "310";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        \r\n                                                        "));
 
             global::System.Web.UI.WebControls.GridView @__ctrl1;
@@ -534,7 +534,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -546,10 +546,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control185() {
-            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.__BuildControl__control186(@__BuildControlTree.Cells);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control186(@__ctrl.Cells);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -571,14 +571,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTable __BuildControlTableOtherCases() {
-            System.Web.UI.HtmlControls.HtmlTable @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTable();
-            this.TableOtherCases = @__BuildControlTree;
-            @__BuildControlTree.ID = "TableOtherCases";
-            @__BuildControlTree.Width = "810";
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
+            this.TableOtherCases = @__ctrl;
+            @__ctrl.ID = "TableOtherCases";
+            @__ctrl.Width = "810";
 
-            this.__BuildControl__control181(@__BuildControlTree.Rows);
+            this.__BuildControl__control181(@__ctrl.Rows);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -587,12 +587,12 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control180() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.ColSpan = 2;
-            @__BuildControlTree.Attributes["style"] = "width: 780px";
-            @__BuildControlTree.VAlign = "top";
-            @__BuildControlTree.Width = "290";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.ColSpan = 2;
+            @__ctrl.Attributes["style"] = "width: 780px";
+            @__ctrl.VAlign = "top";
+            @__ctrl.Width = "290";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <b><span class=\"styleSubHeading" +
                                 "\"> <br /> \r\n                                            Other cases from this caller<" +
                                 "b>\r\n                                            "));
@@ -607,7 +607,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -619,10 +619,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control178() {
-            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.__BuildControl__control179(@__BuildControlTree.Cells);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control179(@__ctrl.Cells);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
 
         /// <summary>
@@ -631,17 +631,17 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControllinkButtonAsset() {
-            System.Web.UI.WebControls.LinkButton @__BuildControlTree = new System.Web.UI.WebControls.LinkButton();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.linkButtonAsset = @__BuildControlTree;
-            @__BuildControlTree.ID = "linkButtonAsset";
-            @__BuildControlTree.Font.Bold = true;
-            @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
-            @__BuildControlTree.Click += new System.EventHandler(this.linkButtonAsset_Click);
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.WebControls.LinkButton @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.linkButtonAsset = @__ctrl;
+            @__ctrl.ID = "linkButtonAsset";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
+            @__ctrl.Click += new System.EventHandler(this.linkButtonAsset_Click);
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("[hide]"));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -650,13 +650,13 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control200() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.VAlign = "top";
-            @__BuildControlTree.Width = "300";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.VAlign = "top";
+            @__ctrl.Width = "300";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        &nbsp;"));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -664,12 +664,12 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control201() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.VAlign = "top";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.VAlign = "top";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        Related cases with the same asset:\r\n                                                    "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -678,16 +678,16 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.HyperLink __BuildControlhlOpenCaseAsset() {
-            System.Web.UI.WebControls.HyperLink @__BuildControlTree = new System.Web.UI.WebControls.HyperLink();
-            @__BuildControlTree.ApplyStyleSheetSkin(this);
-            this.hlOpenCaseAsset = @__BuildControlTree;
-            @__BuildControlTree.ID = "hlOpenCaseAsset";
-            @__BuildControlTree.Font.Bold = true;
-            @__BuildControlTree.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.WebControls.HyperLink @__ctrl = new System.Web.UI.WebControls.HyperLink();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            this.hlOpenCaseAsset = @__ctrl;
+            @__ctrl.ID = "hlOpenCaseAsset";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("&nbsp;"));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -695,12 +695,12 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control202() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.Align = "right";
-            @__BuildControlTree.Attributes["style"] = "width: 250px";
-            @__BuildControlTree.VAlign = "top";
-            @__BuildControlTree.Width = "500";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "right";
+            @__ctrl.Attributes["style"] = "width: 250px";
+            @__ctrl.VAlign = "top";
+            @__ctrl.Width = "500";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        \r\n                                                        "));
 
             global::System.Web.UI.WebControls.HyperLink @__ctrl1;
@@ -708,7 +708,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -729,10 +729,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control198() {
-            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.__BuildControl__control199(@__BuildControlTree.Cells);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control199(@__ctrl.Cells);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control197(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
@@ -747,14 +747,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTable __BuildControlTableAsset() {
-            System.Web.UI.HtmlControls.HtmlTable @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTable();
-            this.TableAsset = @__BuildControlTree;
-            @__BuildControlTree.ID = "TableAsset";
-            @__BuildControlTree.Width = "810";
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
+            this.TableAsset = @__ctrl;
+            @__ctrl.ID = "TableAsset";
+            @__ctrl.Width = "810";
 
-            this.__BuildControl__control197(@__BuildControlTree.Rows);
+            this.__BuildControl__control197(@__ctrl.Rows);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -762,12 +762,12 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control196() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__BuildControlTree.ColSpan = 2;
-            @__BuildControlTree.Attributes["style"] = "width: 780px";
-            @__BuildControlTree.VAlign = "top";
-            @__BuildControlTree.Width = "290";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.ColSpan = 2;
+            @__ctrl.Attributes["style"] = "width: 780px";
+            @__ctrl.VAlign = "top";
+            @__ctrl.Width = "290";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <b><span class=\"styleSubHeading\">&nbsp;<br />\r\n                                            Asset&nbsp; <b>\r\n                                            "));
 
             global::System.Web.UI.WebControls.LinkButton @__ctrl1;
@@ -780,7 +780,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -792,10 +792,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control194() {
-            System.Web.UI.HtmlControls.HtmlTableRow @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.__BuildControl__control195(@__BuildControlTree.Cells);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control195(@__ctrl.Cells);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -816,10 +816,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTable __BuildControl__control160() {
-            System.Web.UI.HtmlControls.HtmlTable @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlTable();
-            this.__BuildControl__control161(@__BuildControlTree.Rows);
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
+            this.__BuildControl__control161(@__ctrl.Rows);
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -828,9 +828,9 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
-            System.Web.UI.HtmlControls.HtmlForm @__BuildControlTree = new System.Web.UI.HtmlControls.HtmlForm();
-            @__BuildControlTree.ID = "form1";
-            System.Web.UI.IParserAccessor @__parser = @__BuildControlTree;
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
 
             global::System.Web.UI.HtmlControls.HtmlTable @__ctrl1;
@@ -843,7 +843,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
 
-            return @__BuildControlTree;
+            return @__ctrl;
         }
         
         /// <summary>
