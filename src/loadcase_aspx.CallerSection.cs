@@ -19,7 +19,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "right";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            Caller"));
             return @__ctrl;
         }
@@ -28,7 +28,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control17() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;"));
             return @__ctrl;
         }
@@ -78,7 +78,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
             System.Web.UI.WebControls.DropDownList __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
             __ctrl1 = this.__BuildControlddlCaller();
             __parser.AddParsedSubObject(__ctrl1);
@@ -111,7 +111,7 @@ namespace ASP {
             this.lblCallerEmailExisting = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblCallerEmailExisting";
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(0)))));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(255, 51, 0);
             @__ctrl.Text = "Email";
             return @__ctrl;
         }
@@ -122,7 +122,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "right";
             System.Web.UI.WebControls.Label __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
             __ctrl1 = this.__BuildControllblCallerEmailExisting();
             __parser.AddParsedSubObject(__ctrl1);
@@ -134,7 +134,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control25() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;"));
             return @__ctrl;
         }
@@ -160,7 +160,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
             System.Web.UI.WebControls.DropDownList __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
             __ctrl1 = this.__BuildControlddlCallerEmail();
             __parser.AddParsedSubObject(__ctrl1);
@@ -193,7 +193,7 @@ namespace ASP {
             this.lblCallerEmailNew = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblCallerEmailNew";
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(0)))));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(255, 51, 0);
             @__ctrl.Text = "Email";
             return @__ctrl;
         }
@@ -204,7 +204,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "right";
             System.Web.UI.WebControls.Label __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
             __ctrl1 = this.__BuildControllblCallerEmailNew();
             __parser.AddParsedSubObject(__ctrl1);
@@ -216,7 +216,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control30() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;"));
             return @__ctrl;
         }
@@ -239,7 +239,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
             System.Web.UI.WebControls.TextBox __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <font face=\"Verdana\" size=\"2\">\r\n                                                            "));
             __ctrl1 = this.__BuildControltxtCallerEmail();
             __parser.AddParsedSubObject(__ctrl1);
@@ -270,7 +270,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "right";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(58035, 326, true));
             return @__ctrl;
         }
@@ -279,7 +279,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control35() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;&nbsp;"));
             return @__ctrl;
         }
@@ -302,7 +302,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
             System.Web.UI.WebControls.TextBox __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <font face=\"Verdana\" size=\"2\">\r\n                                                            "));
             __ctrl1 = this.__BuildControltxtCallerName();
             __parser.AddParsedSubObject(__ctrl1);
@@ -333,7 +333,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "right";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            Address"));
             return @__ctrl;
         }
@@ -342,7 +342,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control40() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;"));
             return @__ctrl;
         }
@@ -366,7 +366,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
             System.Web.UI.WebControls.TextBox __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <font face=\"Verdana\" size=\"2\">\r\n                                                            "));
             __ctrl1 = this.__BuildControltxtCallerAddress();
             __parser.AddParsedSubObject(__ctrl1);
@@ -397,7 +397,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "right";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            Phone"));
             return @__ctrl;
         }
@@ -406,7 +406,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control45() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;"));
             return @__ctrl;
         }
@@ -429,7 +429,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
             System.Web.UI.WebControls.TextBox __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <font face=\"Verdana\" size=\"2\">\r\n                                                            "));
             __ctrl1 = this.__BuildControltxtCallerPhone();
             __parser.AddParsedSubObject(__ctrl1);
@@ -460,7 +460,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "right";
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            Mobile"));
             return @__ctrl;
         }
@@ -469,7 +469,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control50() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;"));
             return @__ctrl;
         }
@@ -492,7 +492,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
             System.Web.UI.WebControls.TextBox __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <font face=\"Verdana\" size=\"2\">\r\n                                                            "));
             __ctrl1 = this.__BuildControltxtCallerMobile();
             __parser.AddParsedSubObject(__ctrl1);
@@ -523,7 +523,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "style22");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            Company"));
             return @__ctrl;
         }
@@ -532,7 +532,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control55() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            &nbsp;"));
             return @__ctrl;
         }
@@ -555,7 +555,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "styleData");
             System.Web.UI.WebControls.TextBox __ctrl1;
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <font face=\"Verdana\" size=\"2\">\r\n                                                            "));
             __ctrl1 = this.__BuildControltxtCallerCompany();
             __parser.AddParsedSubObject(__ctrl1);
@@ -619,7 +619,7 @@ namespace ASP {
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
             @__ctrl.Click += new System.EventHandler(this.linkButtonEmailHistory_Click);
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("[hide]"));
             return @__ctrl;
         }
